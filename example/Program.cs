@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Grpc.Core;
-using Trackmanagement;
 
 namespace Trackmanagement.Example {
   /// <summary>
